@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using LHHComLib;
-using LHHComLib.Framework;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using System.IO;

@@ -243,7 +243,7 @@ namespace RENRILIA.OA.WinFreight
 
             NPOI.HSSF.UserModel.HSSFWorkbook hssfworkbook = new NPOI.HSSF.UserModel.HSSFWorkbook(excelBase);
 
-            NPOI.HSSF.UserModel.HSSFSheet sheet = hssfworkbook.GetSheet("Sheet1");
+            NPOI.HSSF.UserModel.HSSFSheet sheet = (NPOI.HSSF.UserModel.HSSFSheet)hssfworkbook.GetSheet("Sheet1");
             // row_num is raised before each write, so data starts at sheet row 1 and row 0 keeps
             // the template's header.
             int row_num = 0;

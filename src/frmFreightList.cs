@@ -256,7 +256,7 @@ namespace RENRILIA.OA.WinFreight
             HSSFWorkbook wk = new HSSFWorkbook(fs);
             // The template must hold a sheet with exactly this name, or every later call on
             // sheetRate fails.
-            HSSFSheet sheetRate = wk.GetSheet("运价");
+            HSSFSheet sheetRate = (HSSFSheet)wk.GetSheet("运价");
             // Data rows start on sheet row index 9, not 8: irow is bumped at the top of each pass,
             // so the first rate lands one row below this start value and rows 0–8 keep the
             // template's header block.

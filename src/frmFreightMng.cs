@@ -7,6 +7,7 @@ using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using RENRILIA.OA.Base;

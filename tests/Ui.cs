@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+using RENRILIA.OA.WinFreight;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RENRILIA.OA.WinFreight.Tests
+{
+    /// <summary>
+    /// 测试的辅助：像用户一样打开窗体、点击、应答对话框，并直接查看数据库
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>重新载入示例数据并登录（同 Program）</summary>
+        public static void SignIn()
+        {
+            Exec("TRUNCATE Port, Line, Coagent, Branch, SecuRule, Freight, ExceptionLog; " + File.ReadAllText(Path.Combine(Root, "db", "sample.sql")));
+            Program.SignIn();
+        }
+
+        public static string Root => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Ui).Assembly.Location), "..", "..", "..", ".."));
+
+        public static T Open<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// 执行 action；其间出现的提示框记下文字后按确定，其他模态窗体交给 dialog 处理。返回提示的文字
+        /// </summary>
+        public static List<string> Run(Action action, Action<Form> dialog = null)
+        {
+            List<string> messages = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.Close();
+                    }
+                    else
+                    {
+                        dialog(f);
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return messages;
+        }
+
+        public static void Click(Control form, string name)
+        {
+            ((Button)form.Controls.Find(name, true)[0]).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static readonly string ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["EAFOA"].ConnectionString;
+
+        public static DataTable Query(string sql)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
+            {
+                DataTable table = new DataTable();
+                new NpgsqlDataAdapter(sql, conn).Fill(table);
+                return table;
+            }
+        }
+
+        public static void Exec(string sql)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
+            {
+                conn.Open();
+                new NpgsqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+    }
+}
