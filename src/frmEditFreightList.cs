@@ -222,7 +222,7 @@ namespace RENRILIA.OA.WinFreight
             // extension.
             dialog.FileName = string.Format("{0:yyyyMMdd}", DateTime.Today);
             dialog.DefaultExt = ".xls";
-            dialog.InitialDirectory = System.IO.Path.GetPathRoot(Environment.SystemDirectory);
+            dialog.InitialDirectory = System.IO.Path.GetPathRoot(Environment.SystemDirectory + System.IO.Path.DirectorySeparatorChar);
             dialog.OverwritePrompt = true;
             dialog.AddExtension = true;
             dialog.Filter = "Excel格式(*.xls)|*.xls";

@@ -234,7 +234,7 @@ namespace RENRILIA.OA.WinFreight
             // 20240315. The "effect" stamp further down uses server time instead.
             sfd.FileName = string.Format("{0:yyyyMMdd}", DateTime.Today);
             sfd.DefaultExt = ".xls";
-            sfd.InitialDirectory = Path.GetPathRoot(Environment.SystemDirectory);
+            sfd.InitialDirectory = Path.GetPathRoot(Environment.SystemDirectory + Path.DirectorySeparatorChar);
             sfd.OverwritePrompt = true;
             sfd.AddExtension = true;
             sfd.Filter = "Excel格式(*.xls)|*.xls";

@@ -105,13 +105,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (ValueList != null)
             {
-                gridColumn = new DataGridViewComboBoxColumn
-                {
-                    DataSource = ValueList.ValueListItems,
-                    ValueMember = "DataValue",
-                    DisplayMember = "DisplayText",
-                    DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
-                };
+                DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                combo.Items.AddRange(ValueList.ValueListItems.Select(i => i.DisplayText).ToArray());
+                gridColumn = combo;
             }
             else if (dataType == typeof(bool))
             {
@@ -121,8 +117,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 gridColumn = new DataGridViewTextBoxColumn();
             }
+            gridColumn.ValueType = dataType;
             gridColumn.Name = Key;
-            gridColumn.DataPropertyName = Key;
             gridColumn.HeaderText = Header.Caption;
             gridColumn.Visible = !hidden;
             if (width > 0) gridColumn.Width = width;
@@ -314,11 +310,11 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>数据源中该行该列的值</summary>
         public object Value
         {
-            get { return ((DataRowView)Row.GridRow.DataBoundItem)[Column.Key]; }
+            get { return Row.DataRow[Column.Key]; }
             set
             {
-                ((DataRowView)Row.GridRow.DataBoundItem)[Column.Key] = value ?? DBNull.Value;
-                Row.GridRow.DataGridView?.InvalidateRow(Row.GridRow.Index);
+                Row.DataRow[Column.Key] = value ?? DBNull.Value;
+                if (Column.Bound != null) ((UltraGrid)Column.Bound.DataGridView.Parent).Show(Row.GridRow, Column.Key);
             }
         }
     }
@@ -345,6 +341,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal DataGridViewRow GridRow { get; }
+        internal DataRow DataRow => (DataRow)GridRow.Tag;
 
         public UltraGridBand Band { get; }
         public bool IsGroupByRow => false;
@@ -362,7 +359,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private IEnumerable<UltraGridRow> Items =>
-            grid.View.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && r.DataBoundItem != null).Select(grid.RowOf);
+            grid.View.Rows.Cast<DataGridViewRow>().Where(r => r.Tag is DataRow).Select(grid.RowOf);
 
         public int Count => Items.Count();
 
@@ -410,21 +407,25 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UserControl, ISupportInitialize
     {
         private readonly Label caption = new Label { Dock = DockStyle.Top, Height = 18 };
-        private DataTable boundTable;
+        private readonly Dictionary<DataGridViewRow, UltraGridRow> rows = new Dictionary<DataGridViewRow, UltraGridRow>();
+        private DataTable table;
         private bool binding;
 
         public UltraGrid()
         {
-            View = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
+            // DataGridView 以非绑定方式显示，每行的 Tag 为数据源中的 DataRow，编辑写回该 DataRow
+            // 先建好 BindingContext：Mono 在首次取用时才建立，会使 DataGridView 结束正在进行的编辑
+            BindingContext = new BindingContext();
+            View = new DataGridView { Dock = DockStyle.Fill };
             SummaryLabel = new Label { Dock = DockStyle.Bottom, Height = 18, TextAlign = ContentAlignment.MiddleRight, Visible = false };
             Controls.Add(View);
             Controls.Add(SummaryLabel);
             Controls.Add(caption);
             DisplayLayout = new UltraGridLayout(this);
-            View.CellValueChanged += View_CellValueChanged;
+            View.CellValueChanged += Commit;
+            View.CellEndEdit += Commit;
             View.DataError += (s, e) => e.ThrowException = false;
             View.CellFormatting += View_CellFormatting;
-            View.CellParsing += View_CellParsing;
         }
 
         internal DataGridView View { get; }
@@ -439,7 +440,7 @@ namespace Infragistics.Win.UltraWinGrid
         public RowsCollection Rows => new RowsCollection(this);
 
         public UltraGridRow ActiveRow =>
-            View.CurrentRow == null || View.CurrentRow.IsNewRow ? null : RowOf(View.CurrentRow);
+            View.CurrentRow?.Tag is DataRow ? RowOf(View.CurrentRow) : null;
 
         [Browsable(true)]
         public override string Text
@@ -448,18 +449,20 @@ namespace Infragistics.Win.UltraWinGrid
             set { base.Text = value; caption.Text = value; }
         }
 
-        /// <summary>按 DataSource 重新建立列表：列、InitializeLayout、各行的 InitializeRow 与合计</summary>
+        /// <summary>按 DataSource 重新建立列表：列、InitializeLayout、各行及其 InitializeRow、合计</summary>
         public void DataBind()
         {
-            DataView data = DataSource as DataView ?? ((DataTable)DataSource).DefaultView;
+            DataView data = (DataView)DataSource;
+            table = data.Table;
             if (DisplayLayout.Bands.Count == 0) DisplayLayout.Bands.Add(new UltraGridBand("", -1));
             UltraGridBand band = DisplayLayout.Bands[0];
             foreach (UltraGridColumn column in band.Columns) column.Unbind();
 
             binding = true;
-            View.DataSource = null;
+            View.Rows.Clear();
             View.Columns.Clear();
-            foreach (DataColumn dc in data.Table.Columns)
+            rows.Clear();
+            foreach (DataColumn dc in table.Columns)
             {
                 if (!band.Columns.Exists(dc.ColumnName)) band.Columns.Add(new UltraGridColumn(dc.ColumnName, band.Columns.Count));
             }
@@ -472,15 +475,16 @@ namespace Infragistics.Win.UltraWinGrid
             View.AllowUserToOrderColumns = o.AllowColMoving != AllowColMoving.NotAllowed;
             View.ColumnHeadersVisible = band.ColHeadersVisible;
             if (o.RowAlternateAppearance != null) View.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance.BackColor;
-            foreach (UltraGridColumn column in band.Columns.Where(c => data.Table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition).ToList())
+            foreach (UltraGridColumn column in band.Columns.Where(c => table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition).ToList())
             {
-                View.Columns.Add(column.CreateGridColumn(data.Table.Columns[column.Key].DataType));
+                View.Columns.Add(column.CreateGridColumn(table.Columns[column.Key].DataType));
             }
-
-            if (boundTable != null) boundTable.TableNewRow -= Table_TableNewRow;
-            boundTable = data.Table;
-            boundTable.TableNewRow += Table_TableNewRow;
-            View.DataSource = data;
+            foreach (DataRowView item in data)
+            {
+                DataGridViewRow gridRow = View.Rows[View.Rows.Add()];
+                gridRow.Tag = item.Row;
+                foreach (DataGridViewColumn gc in View.Columns) Show(gridRow, gc.Name);
+            }
             binding = false;
 
             foreach (UltraGridRow row in Rows)
@@ -491,21 +495,34 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshSummaries();
         }
 
-        /// <summary>提交正在编辑的单元格与行</summary>
+        /// <summary>提交正在编辑的单元格，并把各行的值写回数据源</summary>
         public void UpdateData()
         {
             View.EndEdit();
-            if (View.DataSource != null) View.BindingContext[View.DataSource].EndCurrentEdit();
+            foreach (DataGridViewRow gridRow in View.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList())
+            {
+                foreach (DataGridViewCell cell in gridRow.Cells) Commit(this, new DataGridViewCellEventArgs(cell.ColumnIndex, gridRow.Index));
+            }
         }
 
         internal UltraGridRow RowOf(DataGridViewRow gridRow)
         {
-            if (!(gridRow.Tag is UltraGridRow row))
+            UltraGridRow row;
+            if (!rows.TryGetValue(gridRow, out row))
             {
                 row = new UltraGridRow(DisplayLayout.Bands[0], gridRow);
-                gridRow.Tag = row;
+                rows[gridRow] = row;
             }
             return row;
+        }
+
+        // 把 DataRow 中该列的值显示到单元格
+        internal void Show(DataGridViewRow gridRow, string key)
+        {
+            bool wasBinding = binding;
+            binding = true;
+            gridRow.Cells[key].Value = ((DataRow)gridRow.Tag)[key];
+            binding = wasBinding;
         }
 
         internal void RefreshSummaries()
@@ -518,15 +535,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
             SummaryLabel.Text = string.Join("  ", texts);
             SummaryLabel.Visible = texts.Count > 0;
-        }
-
-        // 新行取各列的 DefaultCellValue
-        private void Table_TableNewRow(object sender, DataTableNewRowEventArgs e)
-        {
-            foreach (UltraGridColumn column in DisplayLayout.Bands[0].Columns)
-            {
-                if (column.DefaultCellValue != null && e.Row.Table.Columns.Contains(column.Key)) e.Row[column.Key] = column.DefaultCellValue;
-            }
         }
 
         private ValueList ValueListOf(int columnIndex)
@@ -545,22 +553,47 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        // 在值列表列选择的文字存为对应的值
-        private void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        // 用户提交的值（值列表中的项取其值）按列的类型写回 DataRow，然后引发 AfterCellUpdate；
+        // 新增行中第一次提交值时新建 DataRow，取各列的 DefaultCellValue
+        private void Commit(object sender, DataGridViewCellEventArgs e)
         {
-            ValueListItem item = ValueListOf(e.ColumnIndex)?.ValueListItems.Find(i => Equals(i.DisplayText, e.Value));
-            if (item != null)
+            if (binding || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (e.RowIndex == View.NewRowIndex)
             {
-                e.Value = item.DataValue;
-                e.ParsingApplied = true;
+                // 新增行在编辑结束之前读不到值：结束后再提交
+                if (IsHandleCreated) BeginInvoke((Action)(() => Commit(sender, e)));
+                return;
             }
-        }
-
-        private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (binding || e.RowIndex < 0 || e.ColumnIndex < 0 || View.Rows[e.RowIndex].DataBoundItem == null) return;
-            UltraGridRow row = RowOf(View.Rows[e.RowIndex]);
-            AfterCellUpdate?.Invoke(this, new CellEventArgs(row.Cells[View.Columns[e.ColumnIndex].Name]));
+            DataGridViewRow gridRow = View.Rows[e.RowIndex];
+            string key = View.Columns[e.ColumnIndex].Name;
+            object value = gridRow.Cells[key].Value;
+            ValueListItem item = value as ValueListItem ?? DisplayLayout.Bands[0].Columns[key].ValueList?.ValueListItems.Find(i => Equals(i.DisplayText, value));
+            value = item != null ? item.DataValue : value;
+            try
+            {
+                value = value == null || value is DBNull || "".Equals(value) ? DBNull.Value : Convert.ChangeType(value, table.Columns[key].DataType);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException)
+            {
+                return;
+            }
+            if (!(gridRow.Tag is DataRow))
+            {
+                if (value == DBNull.Value) return;
+                DataRow newRow = table.NewRow();
+                foreach (UltraGridColumn column in DisplayLayout.Bands[0].Columns)
+                {
+                    if (column.DefaultCellValue != null && table.Columns.Contains(column.Key)) newRow[column.Key] = column.DefaultCellValue;
+                }
+                table.Rows.Add(newRow);
+                gridRow.Tag = newRow;
+                foreach (DataGridViewColumn gc in View.Columns) Show(gridRow, gc.Name);
+            }
+            DataRow row = (DataRow)gridRow.Tag;
+            if (Equals(row[key], value)) return;
+            row[key] = value;
+            Show(gridRow, key);
+            AfterCellUpdate?.Invoke(this, new CellEventArgs(RowOf(gridRow).Cells[key]));
         }
 
         public void BeginInit() { }

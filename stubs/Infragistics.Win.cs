@@ -54,6 +54,11 @@ namespace Infragistics.Win
 
         public object DataValue { get; }
         public string DisplayText { get; }
+
+        public override string ToString()
+        {
+            return DisplayText;
+        }
     }
 
     public class ValueListItemsCollection : List<ValueListItem>

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using Npgsql;
 using RENRILIA.OA.WinFreight;
 
@@ -67,6 +68,47 @@ namespace RENRILIA.OA.WinFreight.Tests
                 timer.Dispose();
             }
             return messages;
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>像用户一样在 Grid 的单元格中输入（下拉列选择该文字）；row 为 -1 时输入在新增行</summary>
+        public static void Edit(UltraGrid grid, int row, string key, string text)
+        {
+            DataGridView view = grid.View;
+            view.CurrentCell = view.Rows[row < 0 ? view.NewRowIndex : row].Cells[key];
+            if (view.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                view.CurrentCell.Value = bool.Parse(text);
+            }
+            else
+            {
+                view.BeginEdit(false);
+                if (view.EditingControl is ComboBox combo) combo.SelectedItem = text;
+                else view.EditingControl.Text = text;
+                view.NotifyCurrentCellDirty(true);
+                view.EndEdit();
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>在下拉框中选择显示为 text 的一行</summary>
+        public static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedIndex = combo.FindStringExact(text);
+        }
+
+        /// <summary>应答文件对话框：输入文件名 path 后按保存或打开</summary>
+        public static Action<Form> FileDialog(string path)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
         }
 
         public static void Click(Control form, string name)
