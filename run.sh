@@ -24,8 +24,9 @@ export MONO_IOMAP=all
 x=(); [ -n "${DISPLAY:-}" ] || x=(xvfb-run -a -s "-screen 0 1280x800x24")
 if [ "${1:-}" = test ]; then
     dotnet build tests -nologo -v q
-    "${x[@]}" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
-        tests/bin/Debug/net48/RENRILIA.OA.WinFreight.Tests.dll -noshadow -parallel none
+    # 测试运行器放在程序旁边：窗体从 Application.StartupPath 读取 Templates
+    cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/net48/
+    "${x[@]}" mono tests/bin/Debug/net48/xunit.console.exe tests/bin/Debug/net48/RENRILIA.OA.WinFreight.Tests.dll -noshadow -parallel none
 else
     dotnet build -nologo -v q
     "${x[@]}" mono bin/Debug/net48/RENRILIA.OA.WinFreight.exe "$@"

@@ -976,6 +976,9 @@ namespace RENRILIA.OA.WinFreight
             this.UGList.Size = new System.Drawing.Size(1007, 606);
             this.UGList.TabIndex = 6;
             this.UGList.Text = "运价列表";
+            this.UGList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGList_InitializeLayout);
+            this.UGList.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGList_InitializeRow);
+            this.UGList.Leave += new System.EventHandler(this.UGList_Leave);
             // 
             // frmEditFreightList
             // 
