@@ -73,7 +73,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>日期编辑框：未勾选时 Value 为 null，勾选后为所选日期</summary>
+    /// <summary>日期编辑框：未勾选时 Value 为 null（日历停在今天），勾选后为所选日期</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         public UltraDateTimeEditor()
@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinEditors
             get { return Checked ? (object)base.Value.Date : null; }
             set
             {
-                if (value != null) base.Value = (DateTime)value;
+                base.Value = value == null ? System.DateTime.Today : (DateTime)value;
                 Checked = value != null;
             }
         }
