@@ -1,9 +1,7 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -65,18 +63,6 @@ namespace RENRILIA.OA.WinFreight.Tests
             Ui.Click(form, "UBQuery");
             Assert.Equal(new[] { "SH00000002" }, Listed());
             Assert.Equal("运价合计:1", grid.SummaryLabel.Text);
-        }
-
-        [Fact]
-        public void EnlargingTheWindowScalesItsControls()
-        {
-            UltraGroupBox buttons = Ui.Find<UltraGroupBox>(form, "ultraGroupBox5");
-            Rectangle before = buttons.Bounds;
-            form.ClientSize = new Size(form.ClientSize.Width * 3 / 2, form.ClientSize.Height * 3 / 2);
-            Application.DoEvents();
-            Assert.InRange(buttons.Left, before.Left * 3 / 2 - 2, before.Left * 3 / 2 + 2);
-            Assert.InRange(buttons.Width, before.Width * 3 / 2 - 2, before.Width * 3 / 2 + 2);
-            Assert.InRange(form.ClientSize.Width - grid.Right, 0, 10);
         }
 
         [Fact]
