@@ -314,7 +314,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 Row.DataRow[Column.Key] = value ?? DBNull.Value;
-                if (Column.Bound != null) ((UltraGrid)Column.Bound.DataGridView.Parent).Show(Row.GridRow, Column.Key);
+                if (Column.Bound != null) Row.Band.Layout.Grid.Show(Row.GridRow, Column.Key);
             }
         }
     }
