@@ -272,7 +272,7 @@ namespace RENRILIA.OA.WinFreight
                 string TransitTime;
                 string ETD;
                 DateTime EFFECTEDDATE;
-                DateTime INVALIDDATE;
+                DateTime? INVALIDDATE;
                 string Remark;
 
                 if (RENRILIA.Base.Common.GHelper.GetDBString(row["FreightID"]) == "")
@@ -404,9 +404,15 @@ namespace RENRILIA.OA.WinFreight
                     EFFECTEDDATE = Convert.ToDateTime(row["EFFECTEDDATE"]);
                 }
 
-                // The expiry date has no empty check, so a DBNull here makes Convert.ToDateTime
-                // throw and stops the export.
-                INVALIDDATE = Convert.ToDateTime(row["INVALIDDATE"]);
+                // An empty expiry date is exported as an empty cell.
+                if (RENRILIA.Base.Common.GHelper.GetDBString(row["INVALIDDATE"]) == "")
+                {
+                    INVALIDDATE = null;
+                }
+                else
+                {
+                    INVALIDDATE = Convert.ToDateTime(row["INVALIDDATE"]);
+                }
                 if (RENRILIA.Base.Common.GHelper.GetDBString(row["REMARK"]) == "")
                 {
                     Remark = "";
@@ -435,7 +441,10 @@ namespace RENRILIA.OA.WinFreight
                 excelRow.CreateCell(11).SetCellValue(ETD);
                 excelRow.CreateCell(12).SetCellValue(TransitTime);
                 excelRow.CreateCell(13).SetCellValue(EFFECTEDDATE);
-                excelRow.CreateCell(14).SetCellValue(INVALIDDATE);
+                if (INVALIDDATE != null)
+                {
+                    excelRow.CreateCell(14).SetCellValue(INVALIDDATE.Value);
+                }
                 excelRow.CreateCell(15).SetCellValue(Remark);
             }
 

@@ -1,6 +1,6 @@
 // 替代实现：Infragistics.Win.UltraWinGrid（UltraGrid、UltraCombo 及其布局、列、行与合计）。
 // UltraGrid 基于 DataGridView：绑定时按设计器中 band 的列标题、隐藏、宽度与顺序显示数据源的各列，
-// 依次引发 InitializeLayout、InitializeRow；单元格提交后引发 AfterCellUpdate；合计显示在列表下方。
+// 依次引发 InitializeLayout、InitializeRow，行按列的 SortIndicator 排序；单元格提交后引发 AfterCellUpdate；合计显示在列表下方。
 // UltraCombo 基于 ComboBox：未选择任何行或文字被清空时 Value 为 null。
 using System;
 using System.Collections;
@@ -68,6 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
             : this(key, index)
         {
             Hidden = hidden;
+            SortIndicator = sortIndicator;
         }
 
         public string Key { get; }
@@ -76,6 +77,14 @@ namespace Infragistics.Win.UltraWinGrid
         public ValueList ValueList { get; set; }
         public ColumnStyle Style { get; set; }
         public object DefaultCellValue { get; set; }
+        public SortIndicator SortIndicator { get; set; }
+
+        /// <summary>单元格显示的值：值列表列为其项的文字，用于排序</summary>
+        internal object DisplayValue(object value)
+        {
+            ValueListItem item = ValueList?.ValueListItems.Find(i => Equals(i.DataValue, value));
+            return item != null ? item.DisplayText : value is DBNull ? null : value;
+        }
 
         internal DataGridViewColumn Bound => gridColumn?.DataGridView != null ? gridColumn : null;
 
@@ -479,7 +488,15 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 View.Columns.Add(column.CreateGridColumn(table.Columns[column.Key].DataType));
             }
-            foreach (DataRowView item in data)
+            // 按 SortIndicator 为升序或降序的列排序（比较显示的文字）
+            IEnumerable<DataRowView> items = data.Cast<DataRowView>();
+            UltraGridColumn sorted = band.Columns.FirstOrDefault(c => c.SortIndicator != SortIndicator.None && table.Columns.Contains(c.Key));
+            if (sorted != null)
+            {
+                Func<DataRowView, object> display = r => sorted.DisplayValue(r[sorted.Key]);
+                items = sorted.SortIndicator == SortIndicator.Ascending ? items.OrderBy(display) : items.OrderByDescending(display);
+            }
+            foreach (DataRowView item in items)
             {
                 DataGridViewRow gridRow = View.Rows[View.Rows.Add()];
                 gridRow.Tag = item.Row;

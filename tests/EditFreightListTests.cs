@@ -52,6 +52,7 @@ namespace RENRILIA.OA.WinFreight.Tests
         [Fact]
         public void ExportWritesNumbersAndDatesIntoTheExcelTemplateLayout()
         {
+            Ui.Exec("UPDATE Freight SET ExpDate = NULL WHERE FreightID = 'SH00000002'");
             ISheet sheet = Export();
             Assert.Equal("FreightID", sheet.GetRow(0).GetCell(0).StringCellValue);
             IRow row = Enumerable.Range(1, 4).Select(sheet.GetRow).Single(r => r.GetCell(0).StringCellValue == "SH00000001");
@@ -59,6 +60,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             Assert.Equal(new[] { 1200.0, 2200, 2300, 2600 }, Enumerable.Range(5, 4).Select(i => row.GetCell(i).NumericCellValue));
             Assert.True(DateUtil.IsCellDateFormatted(row.GetCell(14)));
             Assert.Equal(DateTime.Today.AddDays(30), row.GetCell(14).DateCellValue);
+            Assert.Null(Enumerable.Range(1, 4).Select(sheet.GetRow).Single(r => r.GetCell(0).StringCellValue == "SH00000002").GetCell(14));
             Assert.Null(sheet.GetRow(5));
         }
 

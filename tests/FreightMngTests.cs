@@ -49,17 +49,24 @@ namespace RENRILIA.OA.WinFreight.Tests
             Assert.Equal(0, grid.Rows.Count);
         }
 
+        private object[] Pods()
+        {
+            return grid.View.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["POD"].FormattedValue).ToArray();
+        }
+
         [Fact]
-        public void SaveStoresChangedAndAddedRowsAndRefreshShowsThem()
+        public void SaveStoresChangedAndAddedRowsAndRefreshShowsThemOrderedByPod()
         {
             Open();
-            Ui.Edit(grid, 0, "Freight20", "1300");
+            Assert.Equal(new[] { "东京", "汉堡", "洛杉矶" }, Pods());
+            Ui.Edit(grid, 2, "Freight20", "1300");
             Ui.Edit(grid, -1, "POL", "宁波");
             Ui.Edit(grid, 3, "POD", "东京");
             Ui.Edit(grid, 3, "CarrierID", "长荣");
             Ui.Edit(grid, 3, "Freight20", "450");
 
             Assert.Equal(new[] { "保存成功！" }, Ui.Run(() => Ui.Click(form, "UBSave")));
+            Assert.Equal(new[] { "东京", "东京", "汉堡", "洛杉矶" }, Pods());
             Assert.Equal(1300m, Ui.Query("SELECT Freight20 FROM Freight WHERE FreightID = 'SH00000001'").Rows[0][0]);
             var added = Ui.Query("SELECT POL, POD, CarrierID, Freight20, Creator, BranchID FROM Freight WHERE FreightID = 'SH00000005'").Rows[0].ItemArray;
             Assert.Equal(new object[] { "CNNGB", "JPTYO", "EMC", 450m, "admin", "SH" }, added);
