@@ -79,10 +79,13 @@ namespace Infragistics.Win.UltraWinGrid
         public object DefaultCellValue { get; set; }
         public SortIndicator SortIndicator { get; set; }
 
+        /// <summary>值列表中存储值为 value 的项；没有时为 null</summary>
+        internal ValueListItem ItemOf(object value) => ValueList?.ValueListItems.Find(i => Equals(i.DataValue, value));
+
         /// <summary>单元格显示的值：值列表列为其项的文字，用于排序</summary>
         internal object DisplayValue(object value)
         {
-            ValueListItem item = ValueList?.ValueListItems.Find(i => Equals(i.DataValue, value));
+            ValueListItem item = ItemOf(value);
             return item != null ? item.DisplayText : value is DBNull ? null : value;
         }
 
@@ -554,15 +557,15 @@ namespace Infragistics.Win.UltraWinGrid
             SummaryLabel.Visible = texts.Count > 0;
         }
 
-        private ValueList ValueListOf(int columnIndex)
+        private UltraGridColumn ColumnOf(int columnIndex)
         {
-            return columnIndex < 0 ? null : DisplayLayout.Bands[0].Columns[View.Columns[columnIndex].Name].ValueList;
+            return columnIndex < 0 ? null : DisplayLayout.Bands[0].Columns[View.Columns[columnIndex].Name];
         }
 
         // 值列表列显示存储值对应的文字
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            ValueListItem item = ValueListOf(e.ColumnIndex)?.ValueListItems.Find(i => Equals(i.DataValue, e.Value));
+            ValueListItem item = ColumnOf(e.ColumnIndex)?.ItemOf(e.Value);
             if (item != null)
             {
                 e.Value = item.DisplayText;
