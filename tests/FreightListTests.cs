@@ -34,11 +34,6 @@ namespace RENRILIA.OA.WinFreight.Tests
             grid = Ui.Find<UltraGrid>(form, "UGList");
         }
 
-        private string[] Listed()
-        {
-            return grid.Rows.Select(r => (string)r.Cells["FreightID"].Value).OrderBy(id => id).ToArray();
-        }
-
         [Fact]
         public void QueryListsTheStillValidRatesMatchingTheChosenFiltersWithTheirCount()
         {
@@ -48,12 +43,12 @@ namespace RENRILIA.OA.WinFreight.Tests
             Assert.Equal(new[] { "中远", "长荣", "马士基" }.OrderBy(x => x), carrier.Items.Cast<object>().Select(carrier.GetItemText).OrderBy(x => x));
 
             Ui.Click(form, "UBQuery");
-            Assert.Equal(new[] { "NB00000004", "SH00000001", "SH00000002" }, Listed());
+            Assert.Equal(new[] { "NB00000004", "SH00000001", "SH00000002" }, Ui.Listed(grid));
             Assert.Equal("运价合计:3", grid.SummaryLabel.Text);
 
             Ui.Choose(pod, "洛杉矶");
             Ui.Click(form, "UBQuery");
-            Assert.Equal(new[] { "NB00000004", "SH00000001" }, Listed());
+            Assert.Equal(new[] { "NB00000004", "SH00000001" }, Ui.Listed(grid));
 
             Ui.Choose(carrier, "马士基");
             pod.Text = "";
@@ -61,7 +56,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             Ui.Choose(region, "欧洲线");
             Ui.Choose(pol, "上海");
             Ui.Click(form, "UBQuery");
-            Assert.Equal(new[] { "SH00000002" }, Listed());
+            Assert.Equal(new[] { "SH00000002" }, Ui.Listed(grid));
             Assert.Equal("运价合计:1", grid.SummaryLabel.Text);
         }
 
@@ -129,7 +124,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             Ui.Exec("UPDATE Freight SET Freight20 = 777 WHERE FreightID = 'SH00000001'; DELETE FROM Freight WHERE FreightID = 'SH00000002'");
             form.Refresh("SH00000001");
             form.Refresh("SH00000002");
-            Assert.Equal(new[] { "NB00000004", "SH00000001" }, Listed());
+            Assert.Equal(new[] { "NB00000004", "SH00000001" }, Ui.Listed(grid));
             Assert.Equal(777m, grid.Rows.Single(r => "SH00000001".Equals(r.Cells["FreightID"].Value)).Cells["20GP"].Value);
             Assert.Equal("运价合计:2", grid.SummaryLabel.Text);
         }

@@ -32,16 +32,11 @@ namespace RENRILIA.OA.WinFreight.Tests
             });
         }
 
-        private string[] Listed()
-        {
-            return grid.Rows.Select(r => (string)r.Cells["FreightID"].Value).OrderBy(id => id).ToArray();
-        }
-
         [Fact]
         public void OpensWithTheRatesOfTheOperatorsRuleOnly()
         {
             Assert.Empty(Open());
-            Assert.Equal(new[] { "SH00000001", "SH00000002", "SH00000003" }, Listed());
+            Assert.Equal(new[] { "SH00000001", "SH00000002", "SH00000003" }, Ui.Listed(grid));
 
             form.Dispose();
             Ui.Exec("DELETE FROM SecuRule");
@@ -72,7 +67,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             Assert.Equal(new object[] { "CNNGB", "JPTYO", "EMC", 450m, "admin", "SH" }, added);
 
             Ui.Click(form, "UBRefeash");
-            Assert.Equal(new[] { "SH00000001", "SH00000002", "SH00000003", "SH00000005" }, Listed());
+            Assert.Equal(new[] { "SH00000001", "SH00000002", "SH00000003", "SH00000005" }, Ui.Listed(grid));
         }
 
         [Fact]
@@ -96,7 +91,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             Ui.Edit(grid, 1, "Checked", "True");
 
             Assert.Equal(new[] { "删除成功！" }, Ui.Run(() => Ui.Click(form, "UBFreightDelete")));
-            Assert.Equal(new[] { "SH00000001", "SH00000003" }, Listed());
+            Assert.Equal(new[] { "SH00000001", "SH00000003" }, Ui.Listed(grid));
             Assert.Equal(0L, Ui.Query("SELECT count(*) FROM Freight WHERE FreightID = 'SH00000002'").Rows[0][0]);
         }
 

@@ -75,6 +75,12 @@ namespace RENRILIA.OA.WinFreight.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Grid 中列出的运价号，按运价号排序</summary>
+        public static string[] Listed(UltraGrid grid)
+        {
+            return grid.Rows.Select(r => (string)r.Cells["FreightID"].Value).OrderBy(id => id).ToArray();
+        }
+
         /// <summary>像用户一样在 Grid 的单元格中输入（下拉列选择该文字）；row 为 -1 时输入在新增行</summary>
         public static void Edit(UltraGrid grid, int row, string key, string text)
         {
