@@ -173,10 +173,10 @@ namespace RENRILIA.OA.WinFreight
                             if (data.Tables[0].Rows.Count > 0)
                             {
                                 // Branch and check date come from the import dialog and are the
-                                // same for every row. The money type is always set to RMB here,
-                                // whatever the column headers of the sheet say.
+                                // same for every row. The money type is USD, the currency of the
+                                // sheet's rate columns.
                                 data.Tables[0].Rows[0]["BranchID"] = b_commpanyid;
-                                data.Tables[0].Rows[0]["MoneyTypeID"] = "RMB";
+                                data.Tables[0].Rows[0]["MoneyTypeID"] = "USD";
                                 // The sheet must have a first sheet named sheet1 with these exact
                                 // column headers. A missing header makes the indexer throw and
                                 // stops the import partway, after earlier rows are already saved.
@@ -454,10 +454,15 @@ namespace RENRILIA.OA.WinFreight
             // FileMode.Create overwrites an existing file. The dialog has already asked the user
             // to confirm.
             fileRecord = new System.IO.FileStream(filename, System.IO.FileMode.Create);
-            hssfworkbook.Write(fileRecord);
-
-            excelBase.Close();
-            fileRecord.Close();
+            try
+            {
+                hssfworkbook.Write(fileRecord);
+            }
+            finally
+            {
+                excelBase.Close();
+                fileRecord.Close();
+            }
         }
         #endregion
         #endregion

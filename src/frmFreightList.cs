@@ -450,10 +450,15 @@ namespace RENRILIA.OA.WinFreight
             // FileMode.Create overwrites an existing file. The save dialog has already asked the
             // user to confirm the overwrite.
             newFs = new FileStream(FileName, FileMode.Create);
-            wk.Write(newFs);
-
-            fs.Close();
-            newFs.Close();
+            try
+            {
+                wk.Write(newFs);
+            }
+            finally
+            {
+                fs.Close();
+                newFs.Close();
+            }
         }
         #endregion
 

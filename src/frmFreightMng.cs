@@ -601,7 +601,7 @@ namespace RENRILIA.OA.WinFreight
             if (this.UGFeeIncome.ActiveRow != null)
             {
                 //提取选中列，删除被选中的记录
-                foreach (UltraGridRow r in this.UGFeeIncome.Rows)
+                foreach (UltraGridRow r in this.UGFeeIncome.Rows.GetAllNonGroupByRows())
                 {
 
                     if (!(r.IsGroupByRow) && Helper.GetDBBool(r.Cells["Checked"].Value))

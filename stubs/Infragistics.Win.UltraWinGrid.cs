@@ -377,6 +377,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow this[int index] => Items.ElementAt(index);
 
+        /// <summary>替代实现不分组，所有行都是数据行</summary>
+        public UltraGridRow[] GetAllNonGroupByRows() => Items.ToArray();
+
         public IEnumerator<UltraGridRow> GetEnumerator() => Items.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -84,7 +84,7 @@ namespace RENRILIA.OA.WinFreight.Tests
             });
 
             Assert.Equal(new[] { "导入成功！共导入4条记录！" }, messages);
-            Assert.Equal(new object[] { 999m, "NB", "RMB", new DateTime(2026, 12, 25), new DateTime(2027, 3, 31), "改价" },
+            Assert.Equal(new object[] { 999m, "NB", "USD", new DateTime(2026, 12, 25), new DateTime(2027, 3, 31), "改价" },
                 Ui.Query("SELECT Freight20, BranchID, MoneyTypeID, CheckDate, ExpDate, FreightDesc FROM Freight WHERE FreightID = 'SH00000001'").Rows[0].ItemArray);
             Assert.Equal(4L, Ui.Query("SELECT count(*) FROM Freight").Rows[0][0]);
         }
