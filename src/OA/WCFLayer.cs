@@ -57,7 +57,7 @@ namespace RENRILIA.OA.Base
                         NpgsqlParameter[] values = columns.Select(c => new NpgsqlParameter(c, row[c])).ToArray();
                         if (row.RowState == DataRowState.Added)
                         {
-                            if (row["FreightID"] == DBNull.Value || row["FreightID"].ToString() == "")
+                            if (RENRILIA.Base.Common.GHelper.GetDBString(row["FreightID"]) == "")
                             {
                                 values[Array.IndexOf(columns, "FreightID")].Value = branchID + Convert.ToInt64(RENRILIA.Base.Base.WCFLayer.Scalar("SELECT nextval('FreightSeq')")).ToString("D8");
                             }
