@@ -316,7 +316,7 @@ namespace RENRILIA.OA.WinFreight
             this.Controls.Add(this.UBSet);
             this.Name = "frmFreightMng";
             this.Text = "运价维护";
-            this.Load += new System.EventHandler(this.frmWorkGettingOff_Load);
+            this.Load += new System.EventHandler(this.frmFreightMng_Load);
             this.Controls.SetChildIndex(this.UBSave, 0);
             this.Controls.SetChildIndex(this.UBClose, 0);
             this.Controls.SetChildIndex(this.UBSet, 0);
@@ -336,7 +336,7 @@ namespace RENRILIA.OA.WinFreight
         /// <summary>
         /// 窗体默认加载的方法
         /// </summary>
-        private void frmWorkGettingOff_Load(object sender, System.EventArgs e)
+        private void frmFreightMng_Load(object sender, System.EventArgs e)
         {
             //控件初始化
             this.InitControl();
